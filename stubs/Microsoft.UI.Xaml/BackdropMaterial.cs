@@ -4,7 +4,7 @@ namespace Microsoft.UI.Xaml.Controls
 {
     public class BackdropMaterial : global::Windows.UI.Xaml.DependencyObject
     {
-        public static global::Windows.UI.Xaml.DependencyProperty ApplyToRootOrPageBackgroundProperty { get; } =
+        private static readonly global::Windows.UI.Xaml.DependencyProperty ApplyToRootOrPageBackgroundProperty =
             global::Windows.UI.Xaml.DependencyProperty.RegisterAttached(
                 "ApplyToRootOrPageBackground", typeof(bool), typeof(BackdropMaterial), new global::Windows.UI.Xaml.PropertyMetadata(false));
 
